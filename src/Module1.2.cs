@@ -1,6 +1,8 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
+namespace Library_CYLARIA;
+
 internal partial class Module1
 {
 	/// <summary>
@@ -606,7 +608,7 @@ internal partial class Module1
 			// intact.
 			jar((std._Container_base*)a);
 			std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-			dun(*(int*)((nint)a + 8), *(int*)((nint)a + 12), (std.sn*)((nint)a + 4), tag);
+			dun((std.qw*)*(int*)((nint)a + 8), (std.qw*)*(int*)((nint)a + 12), (std.sn*)((nint)a + 4), tag);
 			delete((std.qw*)(*(int*)((nint)a + 8)));
 		}
 		*(int*)((nint)a + 8) = 0;

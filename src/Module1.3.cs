@@ -2,6 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
+namespace Library_CYLARIA;
+
 internal partial class Module1
 {
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1225,7 +1227,7 @@ internal partial class Module1
             std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
             // Destruction uses the allocator at offset 4 and must finish before the delete that
             // follows it.
-            grz(*(int*)((IntPtr)a + 8), *(int*)((IntPtr)a + 12), (std.ale*)((byte*)a + 4), tag);
+            grz((CGAL.acz*)*(int*)((IntPtr)a + 8), (CGAL.acz*)*(int*)((IntPtr)a + 12), (std.ale*)((byte*)a + 4), tag);
             delete(*(int*)((IntPtr)a + 8));
         }
 

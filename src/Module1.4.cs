@@ -1,3 +1,5 @@
+namespace Library_CYLARIA;
+
 internal partial class Module1
 {
 	/// <summary>

@@ -246,7 +246,7 @@ namespace Library_CYLARIA
 
         internal static unsafe std.are._Node* imv(std.aqf.aqg* a)
 		{
-			return *(std.are._Node**)((byte*)a + 8);
+			return (std.are._Node*)*(int*)((byte*)a + 8);
 		}
 
         internal static unsafe std.ard* imy(std.ard* a, std.aqx* _Al)
@@ -269,7 +269,7 @@ namespace Library_CYLARIA
 
         internal static unsafe std.arf._Node* inf(std.aqi.aqj* a)
 		{
-			return *(std.arf._Node**)((byte*)a + 8);
+			return (std.arf._Node*)*(int*)((byte*)a + 8);
 		}
 
         internal static unsafe std.nq* inh(std.nq* a, std.aqo* _Al)
@@ -442,7 +442,7 @@ namespace Library_CYLARIA
 
         internal static unsafe std.nq._Node* iou(std.ls.lu* a)
 		{
-			return *(std.nq._Node**)((byte*)a + 8);
+			return (std.nq._Node*)*(int*)((byte*)a + 8);
 		}
 
         internal static unsafe uint iov(std.ls* a)
@@ -633,13 +633,13 @@ namespace Library_CYLARIA
 		{
 			float* num;
 			float* num1;
-			float* num2 = *(float**)p;
-			num1 = *(float**)q;
+			float* num2 = (float*)*(int*)p;
+			num1 = (float*)*(int*)q;
 			// q comes before p, so the range wraps. It returns false only when r is not before p
 			// and r is after q, and true otherwise.
 			if (isr(num1, num1 + 1, num2, num2 + 1) == CGAL.Sign.NEGATIVE)
 			{
-				num = *(float**)r;
+				num = (float*)*(int*)r;
 				if (isr(num2, num2 + 1, num, num + 1) != CGAL.Sign.NEGATIVE && isr(num, num + 1, num1, num1 + 1) == CGAL.Sign.POSITIVE)
 				{
 					return false;
@@ -647,7 +647,7 @@ namespace Library_CYLARIA
 				return true;
 			}
 			// No wrap. It returns true only when p is before r and r is not after q.
-			num = *(float**)r;
+			num = (float*)*(int*)r;
 			float* num3 = num + 1;
 			if (isr(num2, num2 + 1, num, num3) != CGAL.Sign.NEGATIVE || isr(num, num3, num1, num1 + 1) == CGAL.Sign.POSITIVE)
 			{
@@ -669,8 +669,8 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool irm(CGAL.lf* a, CGAL.lf* d)
 		{
-			float* num = *(float**)d;
-			float* num1 = *(float**)a;
+			float* num = (float*)*(int*)d;
+			float* num1 = (float*)*(int*)a;
 			return isr(num1, num1 + 1, num, num + 1) == CGAL.Sign.NEGATIVE;
 		}
 
@@ -680,8 +680,8 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool irn(CGAL.lf* a, CGAL.lf* d)
 		{
-			float* num = *(float**)d;
-			float* num1 = *(float**)a;
+			float* num = (float*)*(int*)d;
+			float* num1 = (float*)*(int*)a;
 			return isr(num1, num1 + 1, num, num + 1) != CGAL.Sign.POSITIVE;
 		}
 
@@ -723,7 +723,7 @@ namespace Library_CYLARIA
 
         internal static unsafe std.asb._Node* iry(std.arq.ars* a)
 		{
-			return *(std.asb._Node**)((byte*)a + 8);
+			return (std.asb._Node*)*(int*)((byte*)a + 8);
 		}
 
         internal static unsafe CGAL.CartesianKernelFunctors.asf* isa(CGAL.nv* a, CGAL.CartesianKernelFunctors.asf* b)
@@ -780,8 +780,8 @@ namespace Library_CYLARIA
 
         internal static unsafe CGAL.Sign isg(CGAL.CartesianKernelFunctors.asf* a, CGAL.lf* d1, CGAL.lf* d2)
 		{
-			float* num = *(float**)d2;
-			float* num1 = *(float**)d1;
+			float* num = (float*)*(int*)d2;
+			float* num1 = (float*)*(int*)d1;
 			return isr(num1, num1 + 1, num, num + 1);
 		}
 
@@ -958,8 +958,8 @@ namespace Library_CYLARIA
 		internal static unsafe bool itf(CGAL.lf* a, CGAL.lf* d)
 		{
 			float* num;
-			float* num1 = *(float**)a;
-			num = *(float**)d;
+			float* num1 = (float*)*(int*)a;
+			num = (float*)*(int*)d;
 			if (num1 != num)
 			{
 				return itw(num1, num1 + 1, num, num + 1);
@@ -984,8 +984,8 @@ namespace Library_CYLARIA
 		internal static unsafe bool dfj(CGAL.CommonKernelFunctors.qk* a, CGAL.lf* d1, CGAL.lf* d2)
 		{
 			float* num;
-			float* num1 = *(float**)d1;
-			num = *(float**)d2;
+			float* num1 = (float*)*(int*)d1;
+			num = (float*)*(int*)d2;
 			if (num1 != num)
 			{
 				return itw(num1, num1 + 1, num, num + 1);
@@ -1000,8 +1000,8 @@ namespace Library_CYLARIA
 		internal static unsafe bool itj(CGAL.lg* a, CGAL.lg* d)
 		{
 			float* num;
-			float* num1 = *(float**)a;
-			num = *(float**)d;
+			float* num1 = (float*)*(int*)a;
+			num = (float*)*(int*)d;
 			if (num1 == num)
 			{
 				return true;
@@ -1024,9 +1024,9 @@ namespace Library_CYLARIA
 		{
 			std.nq._Node* _Node;
 			jbr((std._Container_base*)a, (std._Container_base*)_Right);
-			_Node = *(std.nq._Node**)((byte*)a + 16);
+			_Node = (std.nq._Node*)*(int*)((byte*)a + 16);
 			*(int*)((byte*)a + 16) = *(int*)((byte*)_Right + 16);
-			*(std.nq._Node**)((byte*)_Right + 16) = _Node;
+			*(int*)((byte*)_Right + 16) = (int)_Node;
 			uint num = (uint)*(int*)((byte*)a + 20);
 			*(int*)((byte*)a + 20) = *(int*)((byte*)_Right + 20);
 			*(int*)((byte*)_Right + 20) = (int)num;
@@ -1035,8 +1035,8 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool itp(CGAL.lg* d1, CGAL.lg* d2)
 		{
-			float* num = *(float**)d2;
-			float* num1 = *(float**)d1;
+			float* num = (float*)*(int*)d2;
+			float* num1 = (float*)*(int*)d1;
 			return itw(num1, num1 + 1, num, num + 1);
 		}
 
@@ -1052,9 +1052,9 @@ namespace Library_CYLARIA
         /// </summary>
         internal static unsafe void its(std.nq._Node** _Left, std.nq._Node** _Right)
 		{
-			std.nq._Node* _Node = *_Left;
+			std.nq._Node* _Node = (std.nq._Node*)*(int*)_Left;
 			*(int*)_Left = *(int*)_Right;
-			*_Right = _Node;
+			*(int*)_Right = (int)_Node;
 		}
 
         /// <summary>
@@ -1233,9 +1233,9 @@ namespace Library_CYLARIA
 		{
 			std.np._Node* _Node;
 			jbr((std._Container_base*)a, (std._Container_base*)_Right);
-			_Node = *(std.np._Node**)((byte*)a + 16);
+			_Node = (std.np._Node*)*(int*)((byte*)a + 16);
 			*(int*)((byte*)a + 16) = *(int*)((byte*)_Right + 16);
-			*(std.np._Node**)((byte*)_Right + 16) = _Node;
+			*(int*)((byte*)_Right + 16) = (int)_Node;
 			uint num = (uint)*(int*)((byte*)a + 20);
 			*(int*)((byte*)a + 20) = *(int*)((byte*)_Right + 20);
 			*(int*)((byte*)_Right + 20) = (int)num;
@@ -1249,9 +1249,9 @@ namespace Library_CYLARIA
 
         internal static unsafe void ivs(std.np._Node** _Left, std.np._Node** _Right)
 		{
-			std.np._Node* _Node = *_Left;
+			std.np._Node* _Node = (std.np._Node*)*(int*)_Left;
 			*(int*)_Left = *(int*)_Right;
-			*_Right = _Node;
+			*(int*)_Right = (int)_Node;
 		}
 
         internal static unsafe CGAL.CartesianKernelFunctors.ash* ivv(CGAL.nv* a, CGAL.CartesianKernelFunctors.ash* b)
@@ -1266,8 +1266,8 @@ namespace Library_CYLARIA
 		internal static unsafe bool ivw(CGAL.CartesianKernelFunctors.ash* a, CGAL.ku* p, CGAL.ku* q)
 		{
 			float* num;
-			float* num1 = *(float**)q;
-			num = *(float**)p;
+			float* num1 = (float*)*(int*)q;
+			num = (float*)*(int*)p;
 			return dum(num + 1, num, num1 + 1, num1) == CGAL.Sign.NEGATIVE;
 		}
 
