@@ -4,18 +4,18 @@ using Xunit;
 public class DirectionSectorTests
 {
 	[Theory]
-	[InlineData(1f, 0f, TDirecciones.Direccion90)]
-	[InlineData(0f, 1f, TDirecciones.DirEste)]
-	[InlineData(-1f, 0f, TDirecciones.Direccion180)]
-	[InlineData(0f, -1f, TDirecciones.Direccion270)]
-	[InlineData(1f, 1f, TDirecciones.Direccion45)]
-	[InlineData(-1f, 1f, TDirecciones.Direccion135)]
-	[InlineData(-1f, -1f, TDirecciones.Direccion225)]
-	[InlineData(1f, -1f, TDirecciones.Direccion315)]
-	[InlineData(2f, 0f, TDirecciones.DirEste)]
-	public void getDireccionSortsVectorsIntoSectors(float x, float y, TDirecciones expected)
+	[InlineData(1f, 0f, (int)TDirecciones.Direccion90)]
+	[InlineData(0f, 1f, (int)TDirecciones.DirEste)]
+	[InlineData(-1f, 0f, (int)TDirecciones.Direccion180)]
+	[InlineData(0f, -1f, (int)TDirecciones.Direccion270)]
+	[InlineData(1f, 1f, (int)TDirecciones.Direccion45)]
+	[InlineData(-1f, 1f, (int)TDirecciones.Direccion135)]
+	[InlineData(-1f, -1f, (int)TDirecciones.Direccion225)]
+	[InlineData(1f, -1f, (int)TDirecciones.Direccion315)]
+	[InlineData(2f, 0f, (int)TDirecciones.DirEste)]
+	public void getDireccionSortsVectorsIntoSectors(float x, float y, int expected)
 	{
-		Assert.Equal(expected, Module1.getDireccion(x, y));
+		Assert.Equal((TDirecciones)expected, Module1.getDireccion(x, y));
 	}
 
 	[Fact]
