@@ -1,4 +1,8 @@
 using Library_CYLARIA;
+using Xunit;
+
+// Tests that see a block freed by its reuse need the heap to themselves.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
 /// Builds native data for the tests the way the module keeps it: every block from the module's
