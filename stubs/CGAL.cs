@@ -879,6 +879,7 @@ namespace CGAL
 		}
 	}
 
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[NativeCppClass]
 	internal struct ys
 	{
