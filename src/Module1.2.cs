@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace Library_CYLARIA;
-
 internal partial class Module1
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 namespace Library_CYLARIA;
-
 internal partial class Module1
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace Library_CYLARIA;
-
 internal partial class Module1
 {
 	internal static unsafe sbyte* clo(std.runtime_error* a)
