@@ -73,7 +73,7 @@ internal static unsafe class Native
 	}
 
 	/// <summary>The first node of a list, and the head that ends it.</summary>
-	public static int First(byte* list) => **(int**)(list + 16);
+	public static int First(byte* list) => *(int*)*(int*)(list + 16);
 
 	public static int Head(byte* list) => *(int*)(list + 16);
 
