@@ -43,7 +43,7 @@ namespace Library_CYLARIA
 			{
 				if (file != null)
 				{
-					text += new string(file) + (line != -1 ? "(" + line + "): " : ": ");
+					text += new string(file) + (line != -1 ? "(" + line + "): " : "");
 				}
 				text += "Throw in function " + (function != null ? new string(function) : "(unknown)") + "\n";
 			}

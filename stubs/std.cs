@@ -1103,7 +1103,7 @@ namespace std
 	{
 	}
 
-	[StructLayout(LayoutKind.Sequential, Size = 40)]
+	[StructLayout(LayoutKind.Sequential, Size = 44)]
 	[NativeCppClass]
 	internal struct runtime_error
 	{
