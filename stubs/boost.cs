@@ -27,7 +27,7 @@ namespace Library_CYLARIA
 		/// <summary>
 		/// The diagnostic text of the exception as a C string in fresh memory: the header, when one
 		/// is given, then where it was thrown from, read from its file (offset 12), line (offset 16,
-		/// -1 when unknown) and function (offset 8).
+		/// -1 when unknown) and function (offset 8), or that the place is unknown when none is set.
 		/// </summary>
 		internal static unsafe sbyte* iwr(boost.exception* a, int header)
 		{
@@ -35,17 +35,15 @@ namespace Library_CYLARIA
 			sbyte* file = (sbyte*)*(int*)((nint)a + 12);
 			sbyte* function = (sbyte*)*(int*)((nint)a + 8);
 			int line = *(int*)((nint)a + 16);
-			if (file == null && line == -1 && function == null)
+			string place = (file != null ? new string(file) : "") + (line != -1 ? "(" + line + ")" : "");
+			string name = function != null ? new string(function) : "";
+			if (place == "" && name == "")
 			{
-				text += "Throw location unknown (consider using BOOST_THROW_EXCEPTION)\n";
+				text += "unknown location\n";
 			}
 			else
 			{
-				if (file != null)
-				{
-					text += new string(file) + (line != -1 ? "(" + line + "): " : "");
-				}
-				text += "Throw in function " + (function != null ? new string(function) : "(unknown)") + "\n";
+				text += (place != "" && name != "" ? place + ": " + name : place + name) + "\n";
 			}
 			sbyte* result = (sbyte*)@new((uint)text.Length + 1);
 			for (int i = 0; i < text.Length; i++)

@@ -1610,7 +1610,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void cyk(std.kp.kq* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe void cyl(std.kp.kq* a)
@@ -1648,7 +1648,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void czo(std.kl.km* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe ListOfPoints** cwy(std.kl.km* a)
@@ -1676,7 +1676,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void ine(std.aqi.aqj* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe ListOfPoints* inc(std.aqi.aqj* a)
@@ -1747,7 +1747,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void czm(std.ls.lu* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe void iot(std.ls.lu* a)
@@ -1813,7 +1813,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void ije(std.aps.apt* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe void iiz(std.aps.apt* a)
@@ -1860,7 +1860,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void irx(std.arq.ars* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe EstadoInflado* irj(std.arq.ars* a)
@@ -1888,7 +1888,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void imu(std.aqf.aqg* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe Inflador** ily(std.aqf.aqg* a)
@@ -1930,7 +1930,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void czj(std.lk.lm* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe CGAL.ku* cwu(std.lk.lm* a)
@@ -1969,7 +1969,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void dpn(std.rm.rn* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe CGAL.kw.Face_handle* dpm(std.rm.rn* a)
@@ -2017,7 +2017,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void gba(std.ahn.aho* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe void gfw(std.ahn.aho* a, std.ahn.aho* _Right)
@@ -2038,7 +2038,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void gbj(std.ahu.ahv* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe void ggf(std.ahu.ahv* a, std.ahu.ahv* _Right)
@@ -2048,7 +2048,7 @@ namespace Library_CYLARIA
 
 		internal static unsafe void gcx(std.afu.afv* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		[SpecialName]
@@ -2075,12 +2075,12 @@ namespace Library_CYLARIA
 
 		internal static unsafe void iga(std.akt.aku* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe void iel(std.aew.aex* a)
 		{
-			*(int*)((nint)a + 8) = **(int**)((nint)a + 8);
+			*(int*)((nint)a + 8) = *(int*)*(int*)((nint)a + 8);
 		}
 
 		internal static unsafe void ien(std.amc* a)

@@ -124,7 +124,7 @@ public unsafe class HandlePathStateTests
 		coh((ListOfPoints*)b, p);
 		for (int f = 24; f < 40; f++) Assert.Equal(a[f], b[f]);
 		Assert.NotEqual(Native.Head(a), Native.Head(b));
-		var it = (std.kp.kr*)Native.New(12); var end = (std.kp.kr*)Native.New(12);
+		var it = (std.kp.kr*)Junk(16); var end = (std.kp.kr*)Native.New(12);
 		crf(end, (std.np._Node*)Native.Head(b), (std.kp*)b);
 		int i = 0;
 		for (crf(it, (std.np._Node*)F(b), (std.kp*)b); crk((std.kp.kq*)it, (std.kp.kq*)end); cri(it), i++)

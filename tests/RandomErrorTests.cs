@@ -57,9 +57,9 @@ public unsafe class RandomErrorTests
 	}
 
 	[Theory]
-	[InlineData("a.cpp", 12, "f", "a.cpp(12): Throw in function f\n")]
-	[InlineData("b.h", 3, null, "b.h(3): Throw in function (unknown)\n")]
-	[InlineData(null, -1, null, "Throw location unknown (consider using BOOST_THROW_EXCEPTION)\n")]
+	[InlineData("Inflador.cpp", 88, "inflar", "Inflador.cpp(88): inflar\n")]
+	[InlineData("b.h", 3, null, "b.h(3)\n")]
+	[InlineData(null, -1, null, "unknown location\n")]
 	public void BoostDiagnostic(string file, int line, string fn, string text)
 	{
 		int* e = (int*)New(20);

@@ -584,7 +584,7 @@ namespace Library_CYLARIA
         internal static unsafe void irg(std.arq* a)
 		{
 			irq(a);
-			delete(*(void**)((byte*)a + 16));
+			delete(*(int*)((byte*)a + 16));
 			*(int*)((byte*)a + 16) = 0;
 		}
 
