@@ -13,6 +13,7 @@ public class RoundingTests
 		{
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
 			Assert.Equal(4f, Module1.RedondearAlEnteroMasProximo(3.9995f));
+			Assert.Equal(-3f, Module1.RedondearAlEnteroMasProximo(-2.9995f));
 			Assert.Equal(2f, Module1.RedondearAlEnteroMasProximo(2.0003f));
 			Assert.Equal(2f, Module1.RedondearAlEnteroMasProximo(2.5f));
 			Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;

@@ -29,17 +29,17 @@ namespace Library_CYLARIA
 			// 0.9995.
 			float single = float.Parse("0," + str.Substring(indexOf + 1));
 			// The fraction digits are always dropped. num only decides whether the integer part is
-			// bumped by one.
+			// bumped by one away from zero.
 			if ((double)single < 0.0005)
 			{
 				num = 0;
 			}
 			else if ((double)single > 0.999)
 			{
-				num = 1;
+				num = (numero < 0f ? -1 : 1);
 			}
 			// The integer part keeps its sign, so for "-2,9995" this parses -2 and the result is
-			// -2 + num.
+			// -2 + num = -3.
 			float single1 = float.Parse(str.Substring(0, indexOf));
 			return (float)((double)num + (double)single1);
 		}
