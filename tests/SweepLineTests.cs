@@ -55,7 +55,7 @@ public unsafe class SweepLineTests
 		: (int)Module1.ift((aaq*)t, (aaq.Bound_type)type, (afx.My_X_monotone_curve_2*)cv, c, e);
 
 	[Fact]
-	public void Job()
+	public void FindsTheEventAtACurvesEnd()
 	{
 		byte* cv = Curve(2, 7);
 		akq* c = Ctx(Curve_end.MIN_END);

@@ -36,7 +36,7 @@ public unsafe class TriangulationFaceTests
 	static bool Eq(int a, int b) => Module1.dme((kw.Face_handle*)&a, (kw.Face_handle*)&b);
 
 	[Fact]
-	public void Job()
+	public void BuildsFacesAndWalksTheFiniteOnes()
 	{
 		int* t = Tri(7);
 		int inf = t[26];
