@@ -1,9 +1,6 @@
-using Microsoft.VisualC;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace Library_CYLARIA
 {
