@@ -634,10 +634,10 @@ namespace Library_CYLARIA
 			num1 = (float*)*(int*)q;
 			// q comes before p, so the range wraps. It returns false only when r is not before p
 			// and r is after q, and true otherwise.
-			if (isr(num1, num1 + 1, num2, num2 + 1) == CGAL.Sign.NEGATIVE)
+			if (compare_angle_with_x_axisC2(num1, num1 + 1, num2, num2 + 1) == CGAL.Sign.NEGATIVE)
 			{
 				num = (float*)*(int*)r;
-				if (isr(num2, num2 + 1, num, num + 1) != CGAL.Sign.NEGATIVE && isr(num, num + 1, num1, num1 + 1) == CGAL.Sign.POSITIVE)
+				if (compare_angle_with_x_axisC2(num2, num2 + 1, num, num + 1) != CGAL.Sign.NEGATIVE && compare_angle_with_x_axisC2(num, num + 1, num1, num1 + 1) == CGAL.Sign.POSITIVE)
 				{
 					return false;
 				}
@@ -646,7 +646,7 @@ namespace Library_CYLARIA
 			// No wrap. It returns true only when p is before r and r is not after q.
 			num = (float*)*(int*)r;
 			float* num3 = num + 1;
-			if (isr(num2, num2 + 1, num, num3) != CGAL.Sign.NEGATIVE || isr(num, num3, num1, num1 + 1) == CGAL.Sign.POSITIVE)
+			if (compare_angle_with_x_axisC2(num2, num2 + 1, num, num3) != CGAL.Sign.NEGATIVE || compare_angle_with_x_axisC2(num, num3, num1, num1 + 1) == CGAL.Sign.POSITIVE)
 			{
 				return false;
 			}
@@ -668,7 +668,7 @@ namespace Library_CYLARIA
 		{
 			float* num = (float*)*(int*)d;
 			float* num1 = (float*)*(int*)a;
-			return isr(num1, num1 + 1, num, num + 1) == CGAL.Sign.NEGATIVE;
+			return compare_angle_with_x_axisC2(num1, num1 + 1, num, num + 1) == CGAL.Sign.NEGATIVE;
 		}
 
         /// <summary>
@@ -679,7 +679,7 @@ namespace Library_CYLARIA
 		{
 			float* num = (float*)*(int*)d;
 			float* num1 = (float*)*(int*)a;
-			return isr(num1, num1 + 1, num, num + 1) != CGAL.Sign.POSITIVE;
+			return compare_angle_with_x_axisC2(num1, num1 + 1, num, num + 1) != CGAL.Sign.POSITIVE;
 		}
 
         internal static unsafe std.asb._Node** iro(std.asb._Node* _Pnode)
@@ -779,7 +779,7 @@ namespace Library_CYLARIA
 		{
 			float* num = (float*)*(int*)d2;
 			float* num1 = (float*)*(int*)d1;
-			return isr(num1, num1 + 1, num, num + 1);
+			return compare_angle_with_x_axisC2(num1, num1 + 1, num, num + 1);
 		}
 
         internal static unsafe uint ish(std.arv* a)
@@ -851,7 +851,7 @@ namespace Library_CYLARIA
         /// Zero components fall into the quadrant that includes that boundary: (0,5) is in 1 and
         /// (0,-5) is in 4.
         /// </summary>
-        internal static unsafe CGAL.Sign isr(float* dx1, float* dy1, float* dx2, float* dy2)
+        internal static unsafe CGAL.Sign compare_angle_with_x_axisC2(float* dx1, float* dy1, float* dx2, float* dy2)
 		{
 			int num;
 			int num1;
@@ -903,8 +903,8 @@ namespace Library_CYLARIA
 			{
 				return CGAL.Sign.NEGATIVE;
 			}
-			// Within the same quadrant, the tie is broken by the negated sign from duk.
-			return (CGAL.Sign)(-(int)duk(dx1, dy1, dx2, dy2));
+			// Within the same quadrant, the tie is broken by the negated sign of the determinant.
+			return (CGAL.Sign)(-(int)sign_of_determinant(dx1, dy1, dx2, dy2));
 		}
 
         /// <summary>
@@ -959,7 +959,7 @@ namespace Library_CYLARIA
 			num = (float*)*(int*)d;
 			if (num1 != num)
 			{
-				return itw(num1, num1 + 1, num, num + 1);
+				return equal_directionC2(num1, num1 + 1, num, num + 1);
 			}
 			return true;
 		}
@@ -985,7 +985,7 @@ namespace Library_CYLARIA
 			num = (float*)*(int*)d2;
 			if (num1 != num)
 			{
-				return itw(num1, num1 + 1, num, num + 1);
+				return equal_directionC2(num1, num1 + 1, num, num + 1);
 			}
 			return true;
 		}
@@ -1003,7 +1003,7 @@ namespace Library_CYLARIA
 			{
 				return true;
 			}
-			return itw(num1, num1 + 1, num, num + 1);
+			return equal_directionC2(num1, num1 + 1, num, num + 1);
 		}
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -1034,7 +1034,7 @@ namespace Library_CYLARIA
 		{
 			float* num = (float*)*(int*)d2;
 			float* num1 = (float*)*(int*)d1;
-			return itw(num1, num1 + 1, num, num + 1);
+			return equal_directionC2(num1, num1 + 1, num, num + 1);
 		}
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -1065,12 +1065,12 @@ namespace Library_CYLARIA
 		}
 
         /// <summary>
-        /// Two directions are equal only when both component signs match and duk reports ZERO.
-        /// Checking the signs first means opposite directions (collinear, with duk zero) are never
-        /// reported as equal.
+        /// Two directions are equal only when both component signs match and the determinant's sign
+        /// is ZERO. Checking the signs first means opposite directions (collinear, with a zero
+        /// determinant) are never reported as equal.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-		internal static unsafe bool itw(float* dx1, float* dy1, float* dx2, float* dy2)
+		internal static unsafe bool equal_directionC2(float* dx1, float* dy1, float* dx2, float* dy2)
 		{
 			CGAL.Sign sign;
 			CGAL.Sign sign1;
@@ -1100,7 +1100,8 @@ namespace Library_CYLARIA
 			{
 				sign2 = CGAL.Sign.ZERO;
 			}
-			// Different x signs already rule out equality, so the y signs and duk are skipped.
+			// Different x signs already rule out equality, so the y signs and the determinant are
+			// skipped.
 			if (sign3 != sign2)
 			{
 				return false;
@@ -1129,7 +1130,7 @@ namespace Library_CYLARIA
 			{
 				sign = CGAL.Sign.ZERO;
 			}
-			if (sign1 != sign || duk(dx1, dy1, dx2, dy2) != CGAL.Sign.ZERO)
+			if (sign1 != sign || sign_of_determinant(dx1, dy1, dx2, dy2) != CGAL.Sign.ZERO)
 			{
 				return false;
 			}
@@ -1257,7 +1258,8 @@ namespace Library_CYLARIA
 		}
 
         /// <summary>
-        /// Passes y before x for both points, so the arguments to dum are in swapped axis order.
+        /// Passes y before x for both points, so the arguments to compare_xyC2 are in swapped axis
+        /// order.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool ivw(CGAL.CartesianKernelFunctors.ash* a, CGAL.ku* p, CGAL.ku* q)
@@ -1265,7 +1267,7 @@ namespace Library_CYLARIA
 			float* num;
 			float* num1 = (float*)*(int*)q;
 			num = (float*)*(int*)p;
-			return dum(num + 1, num, num1 + 1, num1) == CGAL.Sign.NEGATIVE;
+			return compare_xyC2(num + 1, num, num1 + 1, num1) == CGAL.Sign.NEGATIVE;
 		}
 
         internal static unsafe std.bidirectional_iterator_tag* ivz(std.bidirectional_iterator_tag* a, std.kp.kr* b)

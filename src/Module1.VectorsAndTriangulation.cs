@@ -106,7 +106,7 @@ internal partial class Module1
 	/// subtracting them. The result is POSITIVE when r lies to the left of p-&gt;q, for example
 	/// p=(0,0), q=(1,0), r=(0,1) gives 0 versus 1.
 	/// </summary>
-	internal static unsafe CGAL.Sign dkp(float* px, float* py, float* qx, float* qy, float* rx, float* ry)
+	internal static unsafe CGAL.Sign orientationC2(float* px, float* py, float* qx, float* qy, float* rx, float* ry)
 	{
 		// Each difference and each product is rounded to float before the comparison, so nearly
 		// collinear points can come out ZERO or with the wrong sign.
@@ -236,7 +236,7 @@ internal partial class Module1
 	{
 		int num = *(int*)q;
 		int num2 = *(int*)p;
-		if (dum((float*)num2, (float*)(num2 + 4), (float*)num, (float*)(num + 4)) != CGAL.Sign.NEGATIVE)
+		if (compare_xyC2((float*)num2, (float*)(num2 + 4), (float*)num, (float*)(num + 4)) != CGAL.Sign.NEGATIVE)
 		{
 			return false;
 		}
@@ -247,7 +247,7 @@ internal partial class Module1
 	{
 		int num = *(int*)q;
 		int num2 = *(int*)p;
-		return dum((float*)num2, (float*)(num2 + 4), (float*)num, (float*)(num + 4));
+		return compare_xyC2((float*)num2, (float*)(num2 + 4), (float*)num, (float*)(num + 4));
 	}
 
 	internal static unsafe std.qz* dmq(std.qz* a)
@@ -304,7 +304,7 @@ internal partial class Module1
 		int num = *(int*)r;
 		int num2 = *(int*)q;
 		int num3 = *(int*)p;
-		if (dkp((float*)num3, (float*)(num3 + 4), (float*)num2, (float*)(num2 + 4), (float*)num, (float*)(num + 4)) != CGAL.Sign.POSITIVE)
+		if (orientationC2((float*)num3, (float*)(num3 + 4), (float*)num2, (float*)(num2 + 4), (float*)num, (float*)(num + 4)) != CGAL.Sign.POSITIVE)
 		{
 			return false;
 		}
@@ -1116,7 +1116,7 @@ internal partial class Module1
 	/// Sign of the 2x2 determinant a00*a11 - a01*a10, found by comparing the two products. For
 	/// example 1*4 against 2*3 gives POSITIVE.
 	/// </summary>
-	internal static unsafe CGAL.Sign duk(float* a00, float* a01, float* a10, float* a11)
+	internal static unsafe CGAL.Sign sign_of_determinant(float* a00, float* a01, float* a10, float* a11)
 	{
 		float num = (float)((double)(*a01) * (double)(*a10));
 		float num2 = (float)((double)(*a00) * (double)(*a11));
@@ -1139,7 +1139,7 @@ internal partial class Module1
 	/// Lexicographic comparison: x decides, and y is looked at only when the x values are equal.
 	/// NaN coordinates fail every comparison and so give ZERO.
 	/// </summary>
-	internal static unsafe CGAL.Sign dum(float* px, float* py, float* qx, float* qy)
+	internal static unsafe CGAL.Sign compare_xyC2(float* px, float* py, float* qx, float* qy)
 	{
 		CGAL.Sign result = CGAL.Sign.ZERO;
 		if ((double)(*px) < (double)(*qx))

@@ -1210,7 +1210,7 @@ namespace Library_CYLARIA
 			bool source = (end == CGAL.Curve_end.MIN_END) == (*(byte*)((nint)cv + 12) != 0);
 			float* p = (float*)*(int*)((nint)cv + (source ? 4 : 8));
 			float* q = (float*)*(int*)e;
-			return dum(p, p + 1, q, q + 1);
+			return compare_xyC2(p, p + 1, q, q + 1);
 		}
 
 		internal static unsafe CGAL.Sign hrw(CGAL.akq* a, CGAL.afx.My_X_monotone_curve_2* cv, CGAL.agw* e, CGAL.Boundary_type x, CGAL.Boundary_type y, CGAL.Curve_end end)
@@ -1328,10 +1328,10 @@ namespace Library_CYLARIA
 			float* q = (float*)*(int*)dmj(s1);
 			float* r = (float*)*(int*)dmi(s2);
 			float* s = (float*)*(int*)dmj(s2);
-			CGAL.Sign o1 = dkp(p, p + 1, q, q + 1, r, r + 1);
-			CGAL.Sign o2 = dkp(p, p + 1, q, q + 1, s, s + 1);
-			CGAL.Sign o3 = dkp(r, r + 1, s, s + 1, p, p + 1);
-			CGAL.Sign o4 = dkp(r, r + 1, s, s + 1, q, q + 1);
+			CGAL.Sign o1 = orientationC2(p, p + 1, q, q + 1, r, r + 1);
+			CGAL.Sign o2 = orientationC2(p, p + 1, q, q + 1, s, s + 1);
+			CGAL.Sign o3 = orientationC2(r, r + 1, s, s + 1, p, p + 1);
+			CGAL.Sign o4 = orientationC2(r, r + 1, s, s + 1, q, q + 1);
 			int kind = 0;
 			CGAL.ma at;
 			*(int*)&at = 0;
@@ -1339,15 +1339,15 @@ namespace Library_CYLARIA
 			{
 				// Collinear: the overlap runs from the later of the two low ends to the earlier
 				// of the two high ends, in xy order.
-				bool pq = dum(p, p + 1, q, q + 1) == CGAL.Sign.NEGATIVE;
-				bool rs = dum(r, r + 1, s, s + 1) == CGAL.Sign.NEGATIVE;
+				bool pq = compare_xyC2(p, p + 1, q, q + 1) == CGAL.Sign.NEGATIVE;
+				bool rs = compare_xyC2(r, r + 1, s, s + 1) == CGAL.Sign.NEGATIVE;
 				float* lo1 = pq ? p : q;
 				float* lo2 = rs ? r : s;
 				float* hi1 = pq ? q : p;
 				float* hi2 = rs ? s : r;
-				float* lo = dum(lo1, lo1 + 1, lo2, lo2 + 1) == CGAL.Sign.NEGATIVE ? lo2 : lo1;
-				float* hi = dum(hi1, hi1 + 1, hi2, hi2 + 1) == CGAL.Sign.NEGATIVE ? hi1 : hi2;
-				CGAL.Sign c = dum(lo, lo + 1, hi, hi + 1);
+				float* lo = compare_xyC2(lo1, lo1 + 1, lo2, lo2 + 1) == CGAL.Sign.NEGATIVE ? lo2 : lo1;
+				float* hi = compare_xyC2(hi1, hi1 + 1, hi2, hi2 + 1) == CGAL.Sign.NEGATIVE ? hi1 : hi2;
+				CGAL.Sign c = compare_xyC2(lo, lo + 1, hi, hi + 1);
 				if (c == CGAL.Sign.ZERO)
 				{
 					kind = 1;

@@ -37,9 +37,9 @@ public unsafe class PredicateTests
 	[InlineData(2f, 1f, 1f, 2f, (int)CGAL.Sign.NEGATIVE)]
 	[InlineData(1f, 2f, 2f, 1f, (int)CGAL.Sign.POSITIVE)]
 	[InlineData(1f, 1f, 2f, 2f, (int)CGAL.Sign.ZERO)]
-	public void isrOrdersByQuadrantThenByTurn(float x1, float y1, float x2, float y2, int expected)
+	public void DirectionsOrderByQuadrantThenByTurn(float x1, float y1, float x2, float y2, int expected)
 	{
-		Assert.Equal((CGAL.Sign)expected, Module1.isr(&x1, &y1, &x2, &y2));
+		Assert.Equal((CGAL.Sign)expected, Module1.compare_angle_with_x_axisC2(&x1, &y1, &x2, &y2));
 		Assert.Equal((CGAL.Sign)expected, Module1.isg(null, D(x1, y1), D(x2, y2)));
 	}
 
@@ -59,11 +59,11 @@ public unsafe class PredicateTests
 	}
 
 	[Fact]
-	public void itwCallsOnlySameDirectionsEqual()
+	public void OnlySameDirectionsAreEqual()
 	{
 		float x = 1, y = 2, x2 = 2, y2 = 4, x3 = -1, y3 = -2;
-		Assert.True(Module1.itw(&x, &y, &x2, &y2));
-		Assert.False(Module1.itw(&x, &y, &x3, &y3));
+		Assert.True(Module1.equal_directionC2(&x, &y, &x2, &y2));
+		Assert.False(Module1.equal_directionC2(&x, &y, &x3, &y3));
 		CGAL.lf* d = D(1, 2);
 		Assert.True(Module1.itf(d, d));
 		Assert.True(Module1.itp((CGAL.lg*)d, (CGAL.lg*)D(2, 4)));
