@@ -13,10 +13,9 @@ namespace Library_CYLARIA
 		/// </summary>
 		internal static float RedondearAlEnteroMasProximo(float numero)
 		{
-			int indexOf;
-			int num = 0;
+			int bump = 0;
 			string str = ((double)numero).ToString();
-			indexOf = str.IndexOf(',');
+			int indexOf = str.IndexOf(',');
 			if (indexOf == -1)
 			{
 				return numero;
@@ -24,21 +23,21 @@ namespace Library_CYLARIA
 			// Rebuilds the fraction digits as "0,<digits>", so this parse also needs a
 			// comma-decimal culture. Example: 3.9995 prints as "3,9995", giving a fraction of
 			// 0.9995.
-			float single = float.Parse("0," + str.Substring(indexOf + 1));
-			// The fraction digits are always dropped. num only decides whether the integer part is
+			float fraction = float.Parse("0," + str.Substring(indexOf + 1));
+			// The fraction digits are always dropped. bump only decides whether the integer part is
 			// bumped by one away from zero.
-			if ((double)single < 0.0005)
+			if (fraction < 0.0005)
 			{
-				num = 0;
+				bump = 0;
 			}
-			else if ((double)single > 0.999)
+			else if (fraction > 0.999)
 			{
-				num = (numero < 0f ? -1 : 1);
+				bump = (numero < 0f ? -1 : 1);
 			}
 			// The integer part keeps its sign, so for "-2,9995" this parses -2 and the result is
-			// -2 + num = -3.
-			float single1 = float.Parse(str.Substring(0, indexOf));
-			return (float)((double)num + (double)single1);
+			// -2 + bump = -3.
+			float integerPart = float.Parse(str.Substring(0, indexOf));
+			return bump + integerPart;
 		}
 
         internal static unsafe float fabsf(float _X)
@@ -628,25 +627,23 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool irl(CGAL.CommonKernelFunctors.asc* a, CGAL.lf* p, CGAL.lf* q, CGAL.lf* r)
 		{
-			float* num;
-			float* num1;
-			float* num2 = (float*)*(int*)p;
-			num1 = (float*)*(int*)q;
+			float* rRep;
+			float* pRep = (float*)*(int*)p;
+			float* qRep = (float*)*(int*)q;
 			// q comes before p, so the range wraps. It returns false only when r is not before p
 			// and r is after q, and true otherwise.
-			if (compare_angle_with_x_axisC2(num1, num1 + 1, num2, num2 + 1) == CGAL.Sign.NEGATIVE)
+			if (compare_angle_with_x_axisC2(qRep, qRep + 1, pRep, pRep + 1) == CGAL.Sign.NEGATIVE)
 			{
-				num = (float*)*(int*)r;
-				if (compare_angle_with_x_axisC2(num2, num2 + 1, num, num + 1) != CGAL.Sign.NEGATIVE && compare_angle_with_x_axisC2(num, num + 1, num1, num1 + 1) == CGAL.Sign.POSITIVE)
+				rRep = (float*)*(int*)r;
+				if (compare_angle_with_x_axisC2(pRep, pRep + 1, rRep, rRep + 1) != CGAL.Sign.NEGATIVE && compare_angle_with_x_axisC2(rRep, rRep + 1, qRep, qRep + 1) == CGAL.Sign.POSITIVE)
 				{
 					return false;
 				}
 				return true;
 			}
 			// No wrap. It returns true only when p is before r and r is not after q.
-			num = (float*)*(int*)r;
-			float* num3 = num + 1;
-			if (compare_angle_with_x_axisC2(num2, num2 + 1, num, num3) != CGAL.Sign.NEGATIVE || compare_angle_with_x_axisC2(num, num3, num1, num1 + 1) == CGAL.Sign.POSITIVE)
+			rRep = (float*)*(int*)r;
+			if (compare_angle_with_x_axisC2(pRep, pRep + 1, rRep, rRep + 1) != CGAL.Sign.NEGATIVE || compare_angle_with_x_axisC2(rRep, rRep + 1, qRep, qRep + 1) == CGAL.Sign.POSITIVE)
 			{
 				return false;
 			}
@@ -666,9 +663,9 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool irm(CGAL.lf* a, CGAL.lf* d)
 		{
-			float* num = (float*)*(int*)d;
-			float* num1 = (float*)*(int*)a;
-			return compare_angle_with_x_axisC2(num1, num1 + 1, num, num + 1) == CGAL.Sign.NEGATIVE;
+			float* dRep = (float*)*(int*)d;
+			float* aRep = (float*)*(int*)a;
+			return compare_angle_with_x_axisC2(aRep, aRep + 1, dRep, dRep + 1) == CGAL.Sign.NEGATIVE;
 		}
 
         /// <summary>
@@ -677,9 +674,9 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool irn(CGAL.lf* a, CGAL.lf* d)
 		{
-			float* num = (float*)*(int*)d;
-			float* num1 = (float*)*(int*)a;
-			return compare_angle_with_x_axisC2(num1, num1 + 1, num, num + 1) != CGAL.Sign.POSITIVE;
+			float* dRep = (float*)*(int*)d;
+			float* aRep = (float*)*(int*)a;
+			return compare_angle_with_x_axisC2(aRep, aRep + 1, dRep, dRep + 1) != CGAL.Sign.POSITIVE;
 		}
 
         internal static unsafe std.asb._Node** iro(std.asb._Node* _Pnode)
@@ -745,10 +742,6 @@ namespace Library_CYLARIA
         /// </summary>
         internal static unsafe void ise(std.arv* a, EstadoInflado* _Ptr, EstadoInflado* _Val)
 		{
-			EstadoInflado* estadoInfladoPointer;
-			void* voidPointer;
-			voidPointer = (void*)_Ptr;
-			estadoInfladoPointer = _Ptr;
 			bool flag = false;
 			try
 			{
@@ -765,7 +758,7 @@ namespace Library_CYLARIA
 			{
 				if (!flag)
 				{
-					delete((void*)estadoInfladoPointer, voidPointer);
+					delete(_Ptr, _Ptr);
 				}
 			}
 		}
@@ -777,9 +770,9 @@ namespace Library_CYLARIA
 
         internal static unsafe CGAL.Sign isg(CGAL.CartesianKernelFunctors.asf* a, CGAL.lf* d1, CGAL.lf* d2)
 		{
-			float* num = (float*)*(int*)d2;
-			float* num1 = (float*)*(int*)d1;
-			return compare_angle_with_x_axisC2(num1, num1 + 1, num, num + 1);
+			float* d2Rep = (float*)*(int*)d2;
+			float* d1Rep = (float*)*(int*)d1;
+			return compare_angle_with_x_axisC2(d1Rep, d1Rep + 1, d2Rep, d2Rep + 1);
 		}
 
         internal static unsafe uint ish(std.arv* a)
@@ -815,10 +808,6 @@ namespace Library_CYLARIA
         /// </summary>
         internal static unsafe void isp(EstadoInflado* _Ptr, EstadoInflado* _Val)
 		{
-			EstadoInflado* estadoInfladoPointer;
-			void* voidPointer;
-			voidPointer = (void*)_Ptr;
-			estadoInfladoPointer = _Ptr;
 			bool flag = false;
 			try
 			{
@@ -835,7 +824,7 @@ namespace Library_CYLARIA
 			{
 				if (!flag)
 				{
-					delete((void*)estadoInfladoPointer, voidPointer);
+					delete(_Ptr, _Ptr);
 				}
 			}
 		}
@@ -853,53 +842,53 @@ namespace Library_CYLARIA
         /// </summary>
         internal static unsafe CGAL.Sign compare_angle_with_x_axisC2(float* dx1, float* dy1, float* dx2, float* dy2)
 		{
-			int num;
-			int num1;
+			int quadrant1;
+			int quadrant2;
 			if (*dx1 >= 0)
 			{
 				if (*dy1 >= 0)
 				{
-					num = 1;
+					quadrant1 = 1;
 				}
 				else
 				{
-					num = 4;
+					quadrant1 = 4;
 				}
 			}
 			else if (*dy1 >= 0)
 			{
-				num = 2;
+				quadrant1 = 2;
 			}
 			else
 			{
-				num = 3;
+				quadrant1 = 3;
 			}
 			if (*dx2 >= 0)
 			{
 				if (*dy2 >= 0)
 				{
-					num1 = 1;
+					quadrant2 = 1;
 				}
 				else
 				{
-					num1 = 4;
+					quadrant2 = 4;
 				}
 			}
 			else if (*dy2 >= 0)
 			{
-				num1 = 2;
+				quadrant2 = 2;
 			}
 			else
 			{
-				num1 = 3;
+				quadrant2 = 3;
 			}
 			// A later quadrant means a larger angle, so it returns POSITIVE when the first
 			// direction comes after the second.
-			if (num > num1)
+			if (quadrant1 > quadrant2)
 			{
 				return CGAL.Sign.POSITIVE;
 			}
-			if (num < num1)
+			if (quadrant1 < quadrant2)
 			{
 				return CGAL.Sign.NEGATIVE;
 			}
@@ -954,12 +943,11 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool itf(CGAL.lf* a, CGAL.lf* d)
 		{
-			float* num;
-			float* num1 = (float*)*(int*)a;
-			num = (float*)*(int*)d;
-			if (num1 != num)
+			float* aRep = (float*)*(int*)a;
+			float* dRep = (float*)*(int*)d;
+			if (aRep != dRep)
 			{
-				return equal_directionC2(num1, num1 + 1, num, num + 1);
+				return equal_directionC2(aRep, aRep + 1, dRep, dRep + 1);
 			}
 			return true;
 		}
@@ -980,12 +968,11 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool dfj(CGAL.CommonKernelFunctors.qk* a, CGAL.lf* d1, CGAL.lf* d2)
 		{
-			float* num;
-			float* num1 = (float*)*(int*)d1;
-			num = (float*)*(int*)d2;
-			if (num1 != num)
+			float* d1Rep = (float*)*(int*)d1;
+			float* d2Rep = (float*)*(int*)d2;
+			if (d1Rep != d2Rep)
 			{
-				return equal_directionC2(num1, num1 + 1, num, num + 1);
+				return equal_directionC2(d1Rep, d1Rep + 1, d2Rep, d2Rep + 1);
 			}
 			return true;
 		}
@@ -996,14 +983,13 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool itj(CGAL.lg* a, CGAL.lg* d)
 		{
-			float* num;
-			float* num1 = (float*)*(int*)a;
-			num = (float*)*(int*)d;
-			if (num1 == num)
+			float* aRep = (float*)*(int*)a;
+			float* dRep = (float*)*(int*)d;
+			if (aRep == dRep)
 			{
 				return true;
 			}
-			return equal_directionC2(num1, num1 + 1, num, num + 1);
+			return equal_directionC2(aRep, aRep + 1, dRep, dRep + 1);
 		}
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -1032,9 +1018,9 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool itp(CGAL.lg* d1, CGAL.lg* d2)
 		{
-			float* num = (float*)*(int*)d2;
-			float* num1 = (float*)*(int*)d1;
-			return equal_directionC2(num1, num1 + 1, num, num + 1);
+			float* d2Rep = (float*)*(int*)d2;
+			float* d1Rep = (float*)*(int*)d1;
+			return equal_directionC2(d1Rep, d1Rep + 1, d2Rep, d2Rep + 1);
 		}
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -1072,65 +1058,65 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool equal_directionC2(float* dx1, float* dy1, float* dx2, float* dy2)
 		{
-			CGAL.Sign sign;
-			CGAL.Sign sign1;
-			CGAL.Sign sign2;
-			CGAL.Sign sign3;
+			CGAL.Sign signDy2;
+			CGAL.Sign signDy1;
+			CGAL.Sign signDx2;
+			CGAL.Sign signDx1;
 			if (*dx1 < 0)
 			{
-				sign3 = CGAL.Sign.NEGATIVE;
+				signDx1 = CGAL.Sign.NEGATIVE;
 			}
 			else if (*dx1 > 0)
 			{
-				sign3 = CGAL.Sign.POSITIVE;
+				signDx1 = CGAL.Sign.POSITIVE;
 			}
 			else
 			{
-				sign3 = CGAL.Sign.ZERO;
+				signDx1 = CGAL.Sign.ZERO;
 			}
 			if (*dx2 < 0)
 			{
-				sign2 = CGAL.Sign.NEGATIVE;
+				signDx2 = CGAL.Sign.NEGATIVE;
 			}
 			else if (*dx2 > 0)
 			{
-				sign2 = CGAL.Sign.POSITIVE;
+				signDx2 = CGAL.Sign.POSITIVE;
 			}
 			else
 			{
-				sign2 = CGAL.Sign.ZERO;
+				signDx2 = CGAL.Sign.ZERO;
 			}
 			// Different x signs already rule out equality, so the y signs and the determinant are
 			// skipped.
-			if (sign3 != sign2)
+			if (signDx1 != signDx2)
 			{
 				return false;
 			}
 			if (*dy1 < 0)
 			{
-				sign1 = CGAL.Sign.NEGATIVE;
+				signDy1 = CGAL.Sign.NEGATIVE;
 			}
 			else if (*dy1 > 0)
 			{
-				sign1 = CGAL.Sign.POSITIVE;
+				signDy1 = CGAL.Sign.POSITIVE;
 			}
 			else
 			{
-				sign1 = CGAL.Sign.ZERO;
+				signDy1 = CGAL.Sign.ZERO;
 			}
 			if (*dy2 < 0)
 			{
-				sign = CGAL.Sign.NEGATIVE;
+				signDy2 = CGAL.Sign.NEGATIVE;
 			}
 			else if (*dy2 > 0)
 			{
-				sign = CGAL.Sign.POSITIVE;
+				signDy2 = CGAL.Sign.POSITIVE;
 			}
 			else
 			{
-				sign = CGAL.Sign.ZERO;
+				signDy2 = CGAL.Sign.ZERO;
 			}
-			if (sign1 != sign || sign_of_determinant(dx1, dy1, dx2, dy2) != CGAL.Sign.ZERO)
+			if (signDy1 != signDy2 || sign_of_determinant(dx1, dy1, dx2, dy2) != CGAL.Sign.ZERO)
 			{
 				return false;
 			}
@@ -1264,10 +1250,9 @@ namespace Library_CYLARIA
         [return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool ivw(CGAL.CartesianKernelFunctors.ash* a, CGAL.ku* p, CGAL.ku* q)
 		{
-			float* num;
-			float* num1 = (float*)*(int*)q;
-			num = (float*)*(int*)p;
-			return compare_xyC2(num + 1, num, num1 + 1, num1) == CGAL.Sign.NEGATIVE;
+			float* qRep = (float*)*(int*)q;
+			float* pRep = (float*)*(int*)p;
+			return compare_xyC2(pRep + 1, pRep, qRep + 1, qRep) == CGAL.Sign.NEGATIVE;
 		}
 
         internal static unsafe std.bidirectional_iterator_tag* ivz(std.bidirectional_iterator_tag* a, std.kp.kr* b)

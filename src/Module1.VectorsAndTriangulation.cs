@@ -110,15 +110,14 @@ internal partial class Module1
 	{
 		// Each difference and each product is rounded to float before the comparison, so nearly
 		// collinear points can come out ZERO or with the wrong sign.
-		float num = (float)((double)(float)((double)(*rx) - (double)(*px)) * (double)(float)((double)(*qy) - (double)(*py)));
-		float num2 = (float)((double)(float)((double)(*ry) - (double)(*py)) * (double)(float)((double)(*qx) - (double)(*px)));
-		CGAL.Sign result = num2 switch
+		float antiDiagonal = (float)((float)(*rx - *px) * (float)(*qy - *py));
+		float diagonal = (float)((float)(*ry - *py) * (float)(*qx - *px));
+		return diagonal switch
 		{
-			var num3 when (double)num3 < (double)num => CGAL.Sign.NEGATIVE, 
-			var num3 when (double)num3 > (double)num => CGAL.Sign.POSITIVE, 
+			var d when d < antiDiagonal => CGAL.Sign.NEGATIVE, 
+			var d when d > antiDiagonal => CGAL.Sign.POSITIVE, 
 			_ => CGAL.Sign.ZERO, 
 		};
-		return result;
 	}
 
 	internal static unsafe void dks(CGAL.ku* _First, CGAL.ku* _Last, std.nf* _Al)
@@ -234,9 +233,9 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool dmo(CGAL.CartesianKernelFunctors.iq* a, CGAL.ku* p, CGAL.ku* q)
 	{
-		int num = *(int*)q;
-		int num2 = *(int*)p;
-		if (compare_xyC2((float*)num2, (float*)(num2 + 4), (float*)num, (float*)(num + 4)) != CGAL.Sign.NEGATIVE)
+		float* qRep = (float*)*(int*)q;
+		float* pRep = (float*)*(int*)p;
+		if (compare_xyC2(pRep, pRep + 1, qRep, qRep + 1) != CGAL.Sign.NEGATIVE)
 		{
 			return false;
 		}
@@ -245,9 +244,9 @@ internal partial class Module1
 
 	internal static unsafe CGAL.Sign dmp(CGAL.CartesianKernelFunctors.sb* a, CGAL.ku* p, CGAL.ku* q)
 	{
-		int num = *(int*)q;
-		int num2 = *(int*)p;
-		return compare_xyC2((float*)num2, (float*)(num2 + 4), (float*)num, (float*)(num + 4));
+		float* qRep = (float*)*(int*)q;
+		float* pRep = (float*)*(int*)p;
+		return compare_xyC2(pRep, pRep + 1, qRep, qRep + 1);
 	}
 
 	internal static unsafe std.qz* dmq(std.qz* a)
@@ -301,10 +300,10 @@ internal partial class Module1
 	internal static unsafe bool dnf(CGAL.CommonKernelFunctors.sa* a, CGAL.ku* p, CGAL.ku* q, CGAL.ku* r)
 	{
 		// Each argument holds a pointer to an x,y float pair, with y stored 4 bytes after x.
-		int num = *(int*)r;
-		int num2 = *(int*)q;
-		int num3 = *(int*)p;
-		if (orientationC2((float*)num3, (float*)(num3 + 4), (float*)num2, (float*)(num2 + 4), (float*)num, (float*)(num + 4)) != CGAL.Sign.POSITIVE)
+		float* rRep = (float*)*(int*)r;
+		float* qRep = (float*)*(int*)q;
+		float* pRep = (float*)*(int*)p;
+		if (orientationC2(pRep, pRep + 1, qRep, qRep + 1, rRep, rRep + 1) != CGAL.Sign.POSITIVE)
 		{
 			return false;
 		}
@@ -1118,15 +1117,14 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CGAL.Sign sign_of_determinant(float* a00, float* a01, float* a10, float* a11)
 	{
-		float num = (float)((double)(*a01) * (double)(*a10));
-		float num2 = (float)((double)(*a00) * (double)(*a11));
-		CGAL.Sign result = num2 switch
+		float antiDiagonal = (float)(*a01 * *a10);
+		float diagonal = (float)(*a00 * *a11);
+		return diagonal switch
 		{
-			var num3 when (double)num3 < (double)num => CGAL.Sign.NEGATIVE, 
-			var num3 when (double)num3 > (double)num => CGAL.Sign.POSITIVE, 
+			var d when d < antiDiagonal => CGAL.Sign.NEGATIVE, 
+			var d when d > antiDiagonal => CGAL.Sign.POSITIVE, 
 			_ => CGAL.Sign.ZERO, 
 		};
-		return result;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag dul(CGAL.ku** a, CGAL.ku** b)
@@ -1142,23 +1140,23 @@ internal partial class Module1
 	internal static unsafe CGAL.Sign compare_xyC2(float* px, float* py, float* qx, float* qy)
 	{
 		CGAL.Sign result = CGAL.Sign.ZERO;
-		if ((double)(*px) < (double)(*qx))
+		if (*px < *qx)
 		{
 			result = CGAL.Sign.NEGATIVE;
 		}
-		else if ((double)(*px) > (double)(*qx))
+		else if (*px > *qx)
 		{
 			result = CGAL.Sign.POSITIVE;
 		}
 		else
 		{
-			if ((double)(*py) < (double)(*qy))
+			if (*py < *qy)
 			{
 				result = CGAL.Sign.NEGATIVE;
 			}
 			// This is a separate if and not an else: at most one of the two y tests can hold, so
 			// nothing is overwritten.
-			if ((double)(*py) > (double)(*qy))
+			if (*py > *qy)
 			{
 				result = CGAL.Sign.POSITIVE;
 			}
