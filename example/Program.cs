@@ -57,15 +57,15 @@ internal static unsafe class Program
 		Console.WriteLine("direction (1,1) against (-1,1) by angle: {0}", Module1.isg(null, (CGAL.lf*)Handle(1f, 1f), (CGAL.lf*)Handle(-1f, 1f)));
 
 		ListOfPoints* path = Path(0f, 0f, 1f, 0f, 1f, 1f);
-		Console.Write("cursor over {0} points: {1}", Module1.iuu(path), *((int*)path + 7));
+		Console.Write("cursor over {0} points: {1}", Module1.size(path), *((int*)path + 7));
 		for (int i = 0; i < 3; i++)
 		{
-			Module1.ium(path);
+			Module1.next(path);
 			Console.Write(" -> {0}", *((int*)path + 7));
 		}
 		for (int i = 0; i < 3; i++)
 		{
-			Module1.iun(path);
+			Module1.previous(path);
 			Console.Write(" -> {0}", *((int*)path + 7));
 		}
 		Console.WriteLine();

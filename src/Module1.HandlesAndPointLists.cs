@@ -5,9 +5,9 @@ using System.Runtime.InteropServices;
 namespace Library_CYLARIA;
 internal partial class Module1
 {
-	internal static unsafe sbyte* clo(std.runtime_error* a)
+	internal static unsafe sbyte* what(std.runtime_error* a)
 	{
-		return jam((std.ae*)((nint)a + 12));
+		return c_str((std.ae*)((nint)a + 12));
 	}
 
 	/// <summary>

@@ -465,7 +465,7 @@ namespace Library_CYLARIA
         /// Scales rand() by the double stored at the start of the CGAL.Random object, then offsets
         /// by lower. The cast truncates toward zero, so a negative span rounds toward lower.
         /// </summary>
-        internal static unsafe int ipc(CGAL.Random* a, int lower, int upper)
+        internal static unsafe int get_int(CGAL.Random* a, int lower, int upper)
 		{
 			return (int)((double)rand() * ((double)upper - (double)lower) / (*(double*)a)) + lower;
 		}
@@ -473,7 +473,7 @@ namespace Library_CYLARIA
         /// <summary>
         /// Same scaling as the integer version, without truncation.
         /// </summary>
-        internal static unsafe double ipd(CGAL.Random* a, double lower, double upper)
+        internal static unsafe double get_double(CGAL.Random* a, double lower, double upper)
 		{
 			return rand() * (upper - lower) / (*(double*)a) + lower;
 		}
@@ -489,7 +489,7 @@ namespace Library_CYLARIA
 			return _Nonscalar_ptr_iterator_tag;
 		}
 
-        internal static unsafe long ipr(long* _Time)
+        internal static unsafe long time(long* _Time)
 		{
 			return _time64(_Time);
 		}
@@ -927,12 +927,12 @@ namespace Library_CYLARIA
 			ihd((EstadoInflado*)((byte*)a + 8));
 		}
 
-        internal static unsafe int isz(ListOfDirections* a)
+        internal static unsafe int size(ListOfDirections* a)
 		{
 			return *(int*)((byte*)a + 20);
 		}
 
-        internal static unsafe void itc(ListOfDirections* a)
+        internal static unsafe void clear(ListOfDirections* a)
 		{
 			cyc((std.ls*)a);
 		}
@@ -1133,7 +1133,7 @@ namespace Library_CYLARIA
 			return (std._Container_base*)0;
 		}
 
-        internal static unsafe void iuk(ListOfPoints* a)
+        internal static unsafe void clear(ListOfPoints* a)
 		{
 			cxu((std.kp*)a);
 		}
@@ -1141,7 +1141,7 @@ namespace Library_CYLARIA
         /// <summary>
         /// Stores the flag in the byte at offset 24.
         /// </summary>
-        internal static unsafe void iul(ListOfPoints* a, [MarshalAs(UnmanagedType.U1)] bool repe)
+        internal static unsafe void setRepe(ListOfPoints* a, [MarshalAs(UnmanagedType.U1)] bool repe)
 		{
 			*(bool*)((byte*)a + 24) = repe;
 		}
@@ -1150,7 +1150,7 @@ namespace Library_CYLARIA
         /// Advances the cursor at offset 28. When the list is non-empty it stops at the last index
         /// (count - 1).
         /// </summary>
-        internal static unsafe void ium(ListOfPoints* a)
+        internal static unsafe void next(ListOfPoints* a)
 		{
 			uint num = (uint)*(int*)((byte*)a + 28);
 			if (num < (uint)(*(int*)((byte*)a + 20) - 1))
@@ -1162,7 +1162,7 @@ namespace Library_CYLARIA
         /// <summary>
         /// Moves the cursor back, never below 0.
         /// </summary>
-        internal static unsafe void iun(ListOfPoints* a)
+        internal static unsafe void previous(ListOfPoints* a)
 		{
 			int num = *(int*)((byte*)a + 28);
 			if (num > 0)
@@ -1171,12 +1171,12 @@ namespace Library_CYLARIA
 			}
 		}
 
-        internal static unsafe void iuo(ListOfPoints* a)
+        internal static unsafe void reset(ListOfPoints* a)
 		{
 			*(int*)((byte*)a + 28) = 0;
 		}
 
-        internal static unsafe int iuu(ListOfPoints* a)
+        internal static unsafe int size(ListOfPoints* a)
 		{
 			return *(int*)((byte*)a + 20);
 		}

@@ -112,14 +112,14 @@ public unsafe class HandlePathStateTests
 	{
 		byte* a = At(40, Native.Points(1, 2, .5f, 3, 4, 1.5f, 5, 6, 2.5f));
 		var p = (ListOfPoints*)a;
-		ium(p); ium(p); ium(p);
+		next(p); next(p); next(p);
 		Assert.Equal(2, *(int*)(a + 28));
-		iun(p); iun(p); iun(p);
+		previous(p); previous(p); previous(p);
 		Assert.Equal(0, *(int*)(a + 28));
-		ium(p); iuo(p);
+		next(p); reset(p);
 		Assert.Equal(0, *(int*)(a + 28));
-		iul(p, true); ivd(p, 9); ium(p); a[36] = 1;
-		Assert.Equal(1, a[24]); Assert.Equal(9, ivc(p)); Assert.Equal(3, iuu(p));
+		setRepe(p, true); ivd(p, 9); next(p); a[36] = 1;
+		Assert.Equal(1, a[24]); Assert.Equal(9, ivc(p)); Assert.Equal(3, size(p));
 		byte* b = Native.New(4040);
 		coh((ListOfPoints*)b, p);
 		for (int f = 24; f < 40; f++) Assert.Equal(a[f], b[f]);
@@ -134,7 +134,7 @@ public unsafe class HandlePathStateTests
 		Assert.Equal(3, i);
 		crj(it); crj(it);
 		Assert.Equal(3f, *(float*)*(int*)crh(it));
-		iuk((ListOfPoints*)b);
+		clear((ListOfPoints*)b);
 		Assert.Equal(0, N(b)); Assert.Equal(Native.Head(b), F(b)); Assert.Equal(1, C(Rep(a, 0)));
 		ijr((ListOfPoints*)b, 1);
 		Assert.True(Freed(b, 4040));
@@ -174,7 +174,7 @@ public unsafe class HandlePathStateTests
 		for (iky(it, (std.arf._Node*)F(L), (std.aqi*)L); ilb((std.aqi.aqj*)it, (std.aqi.aqj*)end); ila(it), i++)
 		{
 			byte* q = (byte*)ikz(it);
-			Assert.Equal(0, *(int*)q); Assert.Equal(2, iuu((ListOfPoints*)q)); Assert.Equal(5, ivc((ListOfPoints*)q)); Assert.Equal(Rep(a, 1), Rep(q, 1));
+			Assert.Equal(0, *(int*)q); Assert.Equal(2, size((ListOfPoints*)q)); Assert.Equal(5, ivc((ListOfPoints*)q)); Assert.Equal(Rep(a, 1), Rep(q, 1));
 			inu((std.arf._Node*)(q - 8));
 		}
 		Assert.Equal(2, i); Assert.True(imk((std.aqi.aqj*)it, (std.aqi.aqj*)end)); Assert.Equal(1, C(Rep(a, 1)));
@@ -186,14 +186,14 @@ public unsafe class HandlePathStateTests
 		ctb(k);
 		Assert.True(cwz((std.kl.km*)k, (std.kl.km*)ke));
 		cvz((std.kl*)K);
-		Assert.Equal(0, *(int*)(K + 16)); Assert.Equal(0, N(K)); Assert.Equal(2, iuu((ListOfPoints*)a));
+		Assert.Equal(0, *(int*)(K + 16)); Assert.Equal(0, N(K)); Assert.Equal(2, size((ListOfPoints*)a));
 	}
 
 	[Fact]
 	public void DirectionListsSwapCopyWalkClear()
 	{
 		var e = (std.ls*)Native.List(8); var a = (std.ls*)Native.Points(1, 0, .5f, 0, 1, 1.5f, -1, 0, 2.5f);
-		Assert.True(itl(e)); Assert.False(itl(a)); Assert.Equal(3, isz((ListOfDirections*)a)); Assert.Equal(3u, itg(a));
+		Assert.True(itl(e)); Assert.False(itl(a)); Assert.Equal(3, size((ListOfDirections*)a)); Assert.Equal(3u, itg(a));
 		int ha = Native.Head((byte*)a), he = Native.Head((byte*)e);
 		int* r = Native.Iterator(a, F(a)), t = Native.Iterator(e, he);
 		*(int*)a = (int)r; *(int*)e = (int)t;
@@ -222,7 +222,7 @@ public unsafe class HandlePathStateTests
 		Assert.Equal(1f, *(float*)*(int*)csw(it));
 		csv(end, (std.nq._Node*)F(j), j);
 		Assert.True(cwx((std.ls.lu*)it, (std.ls.lu*)end));
-		itc((ListOfDirections*)j);
+		clear((ListOfDirections*)j);
 		Assert.Equal(0, N(j)); Assert.Equal(Native.Head((byte*)j), F(j)); Assert.Equal(2, C(Rep(e, 0)));
 		ijz(c, 1);
 		Assert.True(Freed(c, 4064)); Assert.Equal(1, C(Rep(e, 0)));

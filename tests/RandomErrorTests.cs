@@ -21,14 +21,14 @@ public unsafe class RandomErrorTests
 		var seen = new HashSet<int>();
 		for (int i = 0; i < 500; i++)
 		{
-			int n = Module1.ipc(g, -3, 4);
+			int n = Module1.get_int(g, -3, 4);
 			Assert.InRange(n, -3, 3);
 			seen.Add(n);
-			double d = Module1.ipd(g, 0.5, 1.5);
+			double d = Module1.get_double(g, 0.5, 1.5);
 			Assert.True(d >= 0.5 && d < 1.5, d.ToString());
 		}
 		Assert.Equal(7, seen.Count);
-		Assert.Equal(5, Module1.ipc(g, 5, 5));
+		Assert.Equal(5, Module1.get_int(g, 5, 5));
 	}
 
 	[Fact]
@@ -36,10 +36,10 @@ public unsafe class RandomErrorTests
 	{
 		long* t = (long*)New(8);
 		long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
-		long v = Module1.ipr(t);
+		long v = Module1.time(t);
 		Assert.Equal(v, *t);
 		Assert.InRange(v, now - 1, now + 2);
-		Assert.InRange(Module1.ipr(null), v, v + 2);
+		Assert.InRange(Module1.time(null), v, v + 2);
 	}
 
 	[Theory]
@@ -53,7 +53,7 @@ public unsafe class RandomErrorTests
 		else *(int*)(e + 20) = (int)c;
 		*(int*)(e + 36) = s.Length;
 		*(int*)(e + 40) = cap;
-		Assert.Equal(s, new string(Module1.clo((std.runtime_error*)e)));
+		Assert.Equal(s, new string(Module1.what((std.runtime_error*)e)));
 	}
 
 	[Theory]
