@@ -571,7 +571,7 @@ internal partial class Module1
 
 	internal static unsafe void cuj(std.os* a, CGAL.ma.RefCounted* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void cuk(std.os* a, CGAL.ma.RefCounted* _Ptr)
@@ -701,7 +701,7 @@ internal partial class Module1
 
 	internal static unsafe void cvd(std.mx* a, short* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	/// <summary>
@@ -732,7 +732,7 @@ internal partial class Module1
 
 	internal static unsafe void cvj(std.pb* a, CGAL.md.RefCounted* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	/// <summary>
@@ -745,7 +745,7 @@ internal partial class Module1
 
 	internal static unsafe void cvm(std.pc* a, CGAL.me.RefCounted* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void cvn(std.pc* a, CGAL.me.RefCounted* _Ptr)
@@ -755,7 +755,7 @@ internal partial class Module1
 
 	internal static unsafe void cvp(std.pd* a, CGAL.mf.RefCounted* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	/// <summary>
@@ -853,7 +853,7 @@ internal partial class Module1
 
 	internal static unsafe void cwd(std.pe* a, std.ns._Node* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void cwe(std.pe* a, std.ns._Node* _Ptr)
@@ -873,7 +873,7 @@ internal partial class Module1
 
 	internal static unsafe void cwj(std.pf* a, CGAL.mo.RefCounted* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void cwk(std.pf* a, CGAL.mo.RefCounted* _Ptr)
@@ -882,7 +882,7 @@ internal partial class Module1
 
 	internal static unsafe void cwm(std.pg* a, CGAL.mp.RefCounted* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void cwn(std.pg* a, CGAL.mp.RefCounted* _Ptr)
@@ -1068,7 +1068,7 @@ internal partial class Module1
 
 	internal static unsafe void cxw(std.pm* a, std.np._Node* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	/// <summary>
@@ -1101,7 +1101,7 @@ internal partial class Module1
 
 	internal static unsafe void cyd(std.po* a, std.nq._Node* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void cye(std.pp* a, std.nq._Node** _Ptr)
@@ -1183,7 +1183,7 @@ internal partial class Module1
 
 	internal static unsafe void czf(std.pu* a, std.nt._Node* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	/// <summary>

@@ -97,7 +97,7 @@ namespace Library_CYLARIA
 
         internal static unsafe void ilw(std.arg* a, std.are._Node* _Ptr, uint __unnamed001)
 		{
-			delete((void*)_Ptr);
+			delete(_Ptr);
 		}
 
         internal static unsafe void ilx(std.arg* a, std.are._Node* _Ptr)
@@ -153,7 +153,7 @@ namespace Library_CYLARIA
 
         internal static unsafe void imh(std.arh* a, std.arf._Node* _Ptr, uint __unnamed001)
 		{
-			delete((void*)_Ptr);
+			delete(_Ptr);
 		}
 
         internal static unsafe void imi(std.arh* a, std.arf._Node* _Ptr)
@@ -415,7 +415,7 @@ namespace Library_CYLARIA
 			iuj((ListOfPoints*)((byte*)a + 8));
 			if ((b & 1) != 0)
 			{
-				delete((void*)a);
+				delete(a);
 			}
 			return a;
 		}
@@ -458,7 +458,7 @@ namespace Library_CYLARIA
 
         internal static unsafe std._Container_base* ioz(std.ls.lu* a)
 		{
-			return (std._Container_base*)0;
+			return null;
 		}
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace Library_CYLARIA
 			ihd(a);
 			if ((b & 1) != 0)
 			{
-				delete((void*)a);
+				delete(a);
 			}
 			return a;
 		}
@@ -700,7 +700,7 @@ namespace Library_CYLARIA
 
         internal static unsafe void irt(std.asd* a, std.asb._Node* _Ptr, uint __unnamed001)
 		{
-			delete((void*)_Ptr);
+			delete(_Ptr);
 		}
 
         internal static unsafe void irv(std.ase* a, std.asb._Node** _Ptr, std.asb._Node** _Val)
@@ -917,7 +917,7 @@ namespace Library_CYLARIA
 			ihd((EstadoInflado*)((byte*)a + 8));
 			if ((b & 1) != 0)
 			{
-				delete((void*)a);
+				delete(a);
 			}
 			return a;
 		}
@@ -1130,7 +1130,7 @@ namespace Library_CYLARIA
 
         internal static unsafe std._Container_base* iuf(std.ls.lv* a)
 		{
-			return (std._Container_base*)0;
+			return null;
 		}
 
         internal static unsafe void clear(ListOfPoints* a)
@@ -1262,7 +1262,7 @@ namespace Library_CYLARIA
 
         internal static unsafe std._Container_base* iwf(std.kp.kr* a)
 		{
-			return (std._Container_base*)0;
+			return null;
 		}
 
         internal static unsafe sbyte* iwp(boost.exception* a)

@@ -33,7 +33,7 @@ internal partial class Module1
 
     internal static unsafe void fqd(std.aiy* a, CGAL.agw* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe CGAL.ags* fqg(CGAL.ags* a)
@@ -466,7 +466,7 @@ internal partial class Module1
 
     internal static unsafe void fut(std.aki* a, std.akc._Node* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void fuu(std.aki* a, std.akc._Node* _Ptr)
@@ -491,7 +491,7 @@ internal partial class Module1
 
     internal static unsafe void fvc(std.akj* a, CGAL.adz* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe CGAL.CGALi.yf* flq(CGAL.aes* a, CGAL.CGALi.yf* b)
@@ -507,7 +507,7 @@ internal partial class Module1
 
     internal static unsafe void fvi(std.akk* a, CGAL.agm* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe std.akl* fvm(std.akl* a)
@@ -517,7 +517,7 @@ internal partial class Module1
 
     internal static unsafe void fvn(std.akl* a, CGAL.adv* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     /// <summary>
@@ -537,7 +537,7 @@ internal partial class Module1
 
     internal static unsafe void fvs(std.akm* a, CGAL.aio* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void fvt(CGAL.ais* a, CGAL.aip* p)
@@ -558,7 +558,7 @@ internal partial class Module1
 
     internal static unsafe void fvy(std.akn* a, CGAL.aip* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     /// <summary>
@@ -588,7 +588,7 @@ internal partial class Module1
 
     internal static unsafe void fwf(std.ako* a, std.aij._Node* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     /// <summary>
@@ -696,7 +696,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*)_Ptr, (void*)_Ptr);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -973,7 +973,7 @@ internal partial class Module1
 
     internal static unsafe void fys(std.aks* a, std.ake._Node* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void fyt(std.aks* a, std.ake._Node* _Ptr)
@@ -1248,7 +1248,7 @@ internal partial class Module1
 
     internal static unsafe void gal(std.akw* a, std.ain._Node* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     /// <summary>
