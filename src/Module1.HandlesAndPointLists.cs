@@ -7,7 +7,7 @@ internal partial class Module1
 {
 	internal static unsafe sbyte* what(std.runtime_error* a)
 	{
-		return c_str((std.ae*)((nint)a + 12));
+		return c_str((std.basic_string*)((nint)a + 12));
 	}
 
 	/// <summary>

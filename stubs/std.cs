@@ -49,7 +49,7 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 32)]
 	[NativeCppClass]
-	internal struct ae
+	internal struct basic_string
 	{
 	}
 
@@ -2097,7 +2097,7 @@ namespace Library_CYLARIA
 		/// The characters of a std::string: held inline while the capacity word at offset 28 is
 		/// below 16, else through the pointer at offset 8.
 		/// </summary>
-		internal static unsafe sbyte* c_str(std.ae* a)
+		internal static unsafe sbyte* c_str(std.basic_string* a)
 		{
 			if (*(uint*)((nint)a + 28) < 16)
 			{
