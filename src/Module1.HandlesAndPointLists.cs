@@ -259,7 +259,7 @@ internal partial class Module1
 	/// <summary>
 	/// The first word holds a pointer to the coordinate pair. x is the float at that address.
 	/// </summary>
-	internal static unsafe float* cqb(CGAL.ku* a)
+	internal static unsafe float* x(CGAL.ku* a)
 	{
 		return (float*)*(int*)a;
 	}
@@ -267,17 +267,17 @@ internal partial class Module1
 	/// <summary>
 	/// y is the float that follows x in the same pair.
 	/// </summary>
-	internal static unsafe float* cqc(CGAL.ku* a)
+	internal static unsafe float* y(CGAL.ku* a)
 	{
 		return (float*)*(int*)a + 1;
 	}
 
-	internal static unsafe float* cqg(CGAL.lf* a)
+	internal static unsafe float* dx(CGAL.lf* a)
 	{
 		return (float*)*(int*)a;
 	}
 
-	internal static unsafe float* cqh(CGAL.lf* a)
+	internal static unsafe float* dy(CGAL.lf* a)
 	{
 		return (float*)*(int*)a + 1;
 	}
@@ -1022,12 +1022,12 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe float* cxn(CGAL.kx* a)
+	internal static unsafe float* x(CGAL.kx* a)
 	{
 		return (float*)*(int*)a;
 	}
 
-	internal static unsafe float* cxo(CGAL.kx* a)
+	internal static unsafe float* y(CGAL.kx* a)
 	{
 		return (float*)*(int*)a + 1;
 	}
@@ -1037,12 +1037,12 @@ internal partial class Module1
 		return (CGAL.lg*)a;
 	}
 
-	internal static unsafe float* cxq(CGAL.lg* a)
+	internal static unsafe float* dx(CGAL.lg* a)
 	{
 		return (float*)*(int*)a;
 	}
 
-	internal static unsafe float* cxr(CGAL.lg* a)
+	internal static unsafe float* dy(CGAL.lg* a)
 	{
 		return (float*)*(int*)a + 1;
 	}
