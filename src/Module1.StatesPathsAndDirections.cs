@@ -1010,9 +1010,9 @@ namespace Library_CYLARIA
 			_Node = (std.nq._Node*)*(int*)((byte*)a + 16);
 			*(int*)((byte*)a + 16) = *(int*)((byte*)_Right + 16);
 			*(int*)((byte*)_Right + 16) = (int)_Node;
-			uint num = (uint)*(int*)((byte*)a + 20);
+			uint count = (uint)*(int*)((byte*)a + 20);
 			*(int*)((byte*)a + 20) = *(int*)((byte*)_Right + 20);
-			*(int*)((byte*)_Right + 20) = (int)num;
+			*(int*)((byte*)_Right + 20) = (int)count;
 		}
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -1045,9 +1045,9 @@ namespace Library_CYLARIA
         /// </summary>
         internal static unsafe void itt(uint* _Left, uint* _Right)
 		{
-			uint num = (uint)(*((int*)_Left));
+			uint count = (uint)(*((int*)_Left));
 			*(int*)_Left = *(int*)_Right;
-			*(int*)_Right = (int)num;
+			*(int*)_Right = (int)count;
 		}
 
         /// <summary>
@@ -1152,10 +1152,10 @@ namespace Library_CYLARIA
         /// </summary>
         internal static unsafe void next(ListOfPoints* a)
 		{
-			uint num = (uint)*(int*)((byte*)a + 28);
-			if (num < (uint)(*(int*)((byte*)a + 20) - 1))
+			uint cursor = (uint)*(int*)((byte*)a + 28);
+			if (cursor < (uint)(*(int*)((byte*)a + 20) - 1))
 			{
-				*(int*)((byte*)a + 28) = (int)(num + 1);
+				*(int*)((byte*)a + 28) = (int)(cursor + 1);
 			}
 		}
 
@@ -1164,10 +1164,10 @@ namespace Library_CYLARIA
         /// </summary>
         internal static unsafe void previous(ListOfPoints* a)
 		{
-			int num = *(int*)((byte*)a + 28);
-			if (num > 0)
+			int cursor = *(int*)((byte*)a + 28);
+			if (cursor > 0)
 			{
-				*(int*)((byte*)a + 28) = num - 1;
+				*(int*)((byte*)a + 28) = cursor - 1;
 			}
 		}
 
@@ -1220,9 +1220,9 @@ namespace Library_CYLARIA
 			_Node = (std.np._Node*)*(int*)((byte*)a + 16);
 			*(int*)((byte*)a + 16) = *(int*)((byte*)_Right + 16);
 			*(int*)((byte*)_Right + 16) = (int)_Node;
-			uint num = (uint)*(int*)((byte*)a + 20);
+			uint count = (uint)*(int*)((byte*)a + 20);
 			*(int*)((byte*)a + 20) = *(int*)((byte*)_Right + 20);
-			*(int*)((byte*)_Right + 20) = (int)num;
+			*(int*)((byte*)_Right + 20) = (int)count;
 		}
 
         [return: MarshalAs(UnmanagedType.U1)]
