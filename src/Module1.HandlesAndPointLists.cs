@@ -288,8 +288,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint cqt(std.mc* a)
 	{
-		uint num = (uint)(*((int*)a + 2));
-		return (uint)((num != 0) ? (*((int*)a + 3) - (int)num >> 1) : 0);
+		uint first = (uint)(*((int*)a + 2));
+		return (uint)((first != 0) ? (*((int*)a + 3) - (int)first >> 1) : 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -1126,9 +1126,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint fzs(std.ajc* a)
     {
-        uint num = (uint)(*(int*)((IntPtr)a + 8));
+        uint first = (uint)(*(int*)((IntPtr)a + 8));
         int result;
-        if (num == 0)
+        if (first == 0)
         {
             result = 0;
         }
@@ -1136,7 +1136,7 @@ internal partial class Module1
         {
             // The division assumes end is at least begin and that the span is a whole number of
             // elements.
-            result = (*(int*)((IntPtr)a + 12) - (int)num) / 12;
+            result = (*(int*)((IntPtr)a + 12) - (int)first) / 12;
         }
         return (uint)result;
     }
@@ -1200,15 +1200,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint gaf(std.ajf* a)
     {
-        uint num = (uint)(*(int*)((IntPtr)a + 8));
+        uint first = (uint)(*(int*)((IntPtr)a + 8));
         int result;
-        if (num == 0)
+        if (first == 0)
         {
             result = 0;
         }
         else
         {
-            result = (*(int*)((IntPtr)a + 12) - (int)num) / 24;
+            result = (*(int*)((IntPtr)a + 12) - (int)first) / 24;
         }
         return (uint)result;
     }

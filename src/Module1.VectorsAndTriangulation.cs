@@ -316,11 +316,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint dnl(std.sf* a)
 	{
-		uint num = (uint)(*(int*)((nint)a + 8));
+		uint first = (uint)(*(int*)((nint)a + 8));
 		int result = 0;
-		if (num != 0)
+		if (first != 0)
 		{
-			result = (*(int*)((nint)a + 12) - (int)num) / 12;
+			result = (*(int*)((nint)a + 12) - (int)first) / 12;
 		}
 		return (uint)result;
 	}
@@ -355,11 +355,11 @@ internal partial class Module1
 
 	internal static unsafe uint dny(std.sg* a)
 	{
-		uint num = (uint)(*(int*)((nint)a + 8));
+		uint first = (uint)(*(int*)((nint)a + 8));
 		int result = 0;
-		if (num != 0)
+		if (first != 0)
 		{
-			result = (*(int*)((nint)a + 12) - (int)num) / 20;
+			result = (*(int*)((nint)a + 12) - (int)first) / 20;
 		}
 		return (uint)result;
 	}
@@ -536,11 +536,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint dpq(std.sf* a)
 	{
-		uint num = (uint)(*(int*)((nint)a + 8));
+		uint first = (uint)(*(int*)((nint)a + 8));
 		int result = 0;
-		if (num != 0)
+		if (first != 0)
 		{
-			result = (*(int*)((nint)a + 16) - (int)num) / 12;
+			result = (*(int*)((nint)a + 16) - (int)first) / 12;
 		}
 		return (uint)result;
 	}
@@ -548,17 +548,17 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool dpr(std.sf* a)
 	{
-		uint num = (uint)(*(int*)((nint)a + 8));
-		int num2;
-		if (num != 0 && (*(int*)((nint)a + 12) - (int)num) / 12 != 0)
+		uint first = (uint)(*(int*)((nint)a + 8));
+		int empty;
+		if (first != 0 && (*(int*)((nint)a + 12) - (int)first) / 12 != 0)
 		{
-			num2 = 0;
+			empty = 0;
 		}
 		else
 		{
-			num2 = 1;
+			empty = 1;
 		}
-		return (byte)num2 != 0;
+		return empty != 0;
 	}
 
 	/// <summary>
@@ -655,11 +655,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint dqe(std.sg* a)
 	{
-		uint num = (uint)(*(int*)((nint)a + 8));
+		uint first = (uint)(*(int*)((nint)a + 8));
 		int result = 0;
-		if (num != 0)
+		if (first != 0)
 		{
-			result = (*(int*)((nint)a + 16) - (int)num) / 20;
+			result = (*(int*)((nint)a + 16) - (int)first) / 20;
 		}
 		return (uint)result;
 	}
@@ -667,17 +667,17 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool dqf(std.sg* a)
 	{
-		uint num = (uint)(*(int*)((nint)a + 8));
-		int num2;
-		if (num != 0 && (*(int*)((nint)a + 12) - (int)num) / 20 != 0)
+		uint first = (uint)(*(int*)((nint)a + 8));
+		int empty;
+		if (first != 0 && (*(int*)((nint)a + 12) - (int)first) / 20 != 0)
 		{
-			num2 = 0;
+			empty = 0;
 		}
 		else
 		{
-			num2 = 1;
+			empty = 1;
 		}
-		return (byte)num2 != 0;
+		return empty != 0;
 	}
 
 	/// <summary>
@@ -805,11 +805,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint dqw(std.rh* a)
 	{
-		uint num = (uint)(*(int*)((nint)a + 8));
+		uint first = (uint)(*(int*)((nint)a + 8));
 		int result = 0;
-		if (num != 0)
+		if (first != 0)
 		{
-			result = *(int*)((nint)a + 16) - (int)num >> 2;
+			result = *(int*)((nint)a + 16) - (int)first >> 2;
 		}
 		return (uint)result;
 	}
@@ -819,11 +819,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint dqx(std.rh* a)
 	{
-		uint num = (uint)(*(int*)((nint)a + 8));
+		uint first = (uint)(*(int*)((nint)a + 8));
 		int result = 0;
-		if (num != 0)
+		if (first != 0)
 		{
-			result = *(int*)((nint)a + 12) - (int)num >> 2;
+			result = *(int*)((nint)a + 12) - (int)first >> 2;
 		}
 		return (uint)result;
 	}
